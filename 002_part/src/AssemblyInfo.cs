@@ -1,0 +1,9 @@
+using System;
+
+namespace Armyknife.Exceptions
+{
+    public class ArmyknifeException : Exception
+    {
+        public ArmyknifeException(string message) : base(message) { }
+    }
+}
