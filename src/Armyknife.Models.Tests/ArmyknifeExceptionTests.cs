@@ -12,5 +12,11 @@ namespace Armyknife.Models.Tests
             var caught = Assert.Throws<ArmyknifeException>(new Action(() => throw new ArmyknifeException("bad input")));
             Assert.Equal("bad input", caught.Message);
         }
+
+        [Fact]
+        public void ExceptionIsBuiltIntoTheModelsAssembly()
+        {
+            Assert.Same(typeof(Constants).Assembly, typeof(ArmyknifeException).Assembly);
+        }
     }
 }
